@@ -51,7 +51,7 @@ namespace TimecheckReportSchedular.Reports {
         public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport() {
             TimecheckReportSchedular.Reports.DailyLeaveReport_AR rpt = new TimecheckReportSchedular.Reports.DailyLeaveReport_AR();
             rpt.Site = this.Site;
-            return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(rpt));
+            return rpt;
         }
         
         /// <summary>
