@@ -58,9 +58,7 @@ namespace TimecheckReportSchedular.Reports {
         /// Always returns null. The request is never read, so no per-request key is supplied.
         /// </summary>
         public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request) {
-            string key;
-            key = null;
-            return key;
+            return null;
         }
     }
 }
